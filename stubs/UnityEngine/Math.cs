@@ -70,6 +70,7 @@ namespace UnityEngine
     public static class Mathf
     {
         public static int FloorToInt(float f) => (int)MathF.Floor(f);
+        public static int Min(int a, int b) => Math.Min(a, b);
     }
 
     public struct Rect

@@ -83,7 +83,7 @@ namespace UnityEngine.UI
         {
             readonly List<System.Action> listeners = new List<System.Action>();
             public void AddListener(System.Action call) => listeners.Add(call);
-            public void Invoke() { foreach (System.Action a in listeners.ToArray()) a(); }
+            public void Invoke() { foreach (System.Action a in listeners.ToArray()) PlayerLoop.Safely(a); }
         }
 
         internal override Component Copy()

@@ -83,7 +83,7 @@ namespace UnityEngine
         public void SendMessage(string methodName, object value)
         {
             foreach (MonoBehaviour b in components.OfType<MonoBehaviour>().ToList())
-                b.GetType().GetMethod(methodName, PlayerLoop.Any)?.Invoke(b, new[] { value });
+                PlayerLoop.Safely(() => b.GetType().GetMethod(methodName, PlayerLoop.Any)?.Invoke(b, new[] { value }));
         }
 
         public static GameObject Find(string name) => PlayerLoop.Active().FirstOrDefault(o => o.name == name);

@@ -30,7 +30,24 @@ namespace UnityEngine
 
         internal static IEnumerable<GameObject> Active() => objects.ToList().Where(o => o.activeInHierarchy);
 
-        static void Call(MonoBehaviour b, string method) => b.GetType().GetMethod(method, Any, Type.EmptyTypes)?.Invoke(b, null);
+        static void Call(MonoBehaviour b, string method) => Safely(() => b.GetType().GetMethod(method, Any, Type.EmptyTypes)?.Invoke(b, null));
+
+        // A script's exception is printed and the frame goes on, as in the engine's console.
+        internal static bool Safely(Func<bool> action)
+        {
+            try
+            {
+                return action();
+            }
+            catch (Exception e)
+            {
+                Exception inner = e is TargetInvocationException t ? t.InnerException : e;
+                Console.WriteLine(inner.GetType().Name + ": " + inner.Message);
+                return false;
+            }
+        }
+
+        internal static void Safely(Action action) => Safely(() => { action(); return true; });
 
         // Awake on each behaviour that has just become active; none while a scene is being built.
         internal static void Awaken(GameObject root)
@@ -48,7 +65,7 @@ namespace UnityEngine
         {
             routines.Remove(r);
             r.frame = frame;
-            if (!r.body.MoveNext()) return;
+            if (!Safely(r.body.MoveNext)) return;
             r.wait = r.body.Current;
             if (r.wait is WaitForSeconds w) r.until = Time.time + w.seconds;
             routines.Add(r);
