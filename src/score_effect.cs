@@ -244,7 +244,7 @@ public class score_effect : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		if (!ismove) {
-			santa.transform.position = Vector3.Lerp (santa.transform.position, ima [levelcount].transform.position, Time.deltaTime);
+			santa.transform.position = Vector3.Lerp (santa.transform.position, ima [Mathf.Min (levelcount, 99)].transform.position, Time.deltaTime);
 		}
 		if (Application.platform == RuntimePlatform.Android) {
 			if (Input.GetKey (KeyCode.Escape)) {
