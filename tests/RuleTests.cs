@@ -5,7 +5,8 @@ using Xunit;
 // The rules that the jobs rest on.
 public class RuleTests
 {
-    const string Win = "click play_btn; enter banana; enter banana (1); enter banana (2); enter flagcollide; wait 2; ";
+    const string Flag = "enter banana; enter banana (1); enter banana (2); enter flagcollide; wait 2; ";
+    const string Win = "click play_btn; " + Flag;
 
     [Fact]
     public void StarsFollowTheScoreThresholds()
@@ -16,7 +17,7 @@ public class RuleTests
         Assert.Equal(new[] { "---", "*--", "*--", "**-", "**-", "***" }, Enumerable.Range(1, 6).Select(Stars));
 
         // A long fall drops the bottle far: floor((100 - 44.88) * 500 / 80) = 344, one star.
-        var level = new Player().Run("click level1; wait 2; click play_btn; wait 180; show bottle; " + Win.Substring(15) + "wait 200; show completescore ball1 ball2");
+        var level = new Player().Run("click level1; wait 2; click play_btn; wait 180; show bottle; " + Flag + "wait 200; show completescore ball1 ball2");
         Assert.Contains("pos (-5.74, -41.88, 0.00)", level.Last("bottle"));
         Assert.EndsWith("text \"344\"", level.Last("completescore"));
         Assert.StartsWith("ball1: active", level.Last("ball1"));
@@ -35,7 +36,7 @@ public class RuleTests
     public void LevelNumberComesFromSceneNamesOfOneTwoAndThreeDigits()
     {
         var p = new Player(("level", 99)).Run("click level10; wait 2; " + Win + "show prefs; key Escape; wait 2; click level100; wait 2; " + Win + "show prefs; "
-            + "click restart; click helpbutton; click yes_button; wait 61; show helpline");
+            + "click helpbutton; click yes_button; wait 61; show helpline");
         Assert.Contains("pref currentlevel = 10\n", p.Output);
         Assert.Contains("pref level = 100\n", p.Output);
         Assert.Contains("pref currentlevel = 100\n", p.Output);

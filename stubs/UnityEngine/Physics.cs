@@ -69,7 +69,6 @@ namespace UnityEngine
     {
         bool kinematic;
         public Vector2 velocity;
-        public float mass = 1;
 
         // A kinematic body stays put and drops what speed it had.
         public bool isKinematic
@@ -82,7 +81,7 @@ namespace UnityEngine
         {
             if (kinematic) return;
             Vector3 f = transform.rotation * (Vector3)force;
-            velocity = (Vector3)velocity + f * (Time.deltaTime / mass);
+            velocity = (Vector3)velocity + f * Time.deltaTime;
         }
 
         internal void Step(float dt)
