@@ -140,7 +140,7 @@ public class cloudesantaeffcet : MonoBehaviour
             isplay2 = false;
         }
     }
-    void OnTriggerEnter(Collider other)
+    void OnTriggerEnter2D(Collider2D other)
     {
         if (other.gameObject.name == "banana")
         {

@@ -118,7 +118,7 @@ public class cloudesantaeffect19 : MonoBehaviour {
             isplay3 = false;
         }
     }
-    void OnTriggerEnter(Collider other)
+    void OnTriggerEnter2D(Collider2D other)
     {
         if (other.gameObject.name == "banana")
         {

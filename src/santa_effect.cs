@@ -37,7 +37,7 @@ public class santa_effect : MonoBehaviour
       
     }
 
-    void OnTriggerEnter(Collider other)
+    void OnTriggerEnter2D(Collider2D other)
     {
        
         // Each power-up is matched by object name and hidden after pickup, so it triggers only

@@ -78,7 +78,7 @@ static class Program
                 if (Needed("santa") is GameObject santa && Needed(rest) is GameObject other) santa.SendMessage("OnCollisionEnter2D", new Collision2D(other));
                 break;
             case "enter":
-                if (Needed("santa") is GameObject rider && Needed(rest) is GameObject trigger) rider.SendMessage("OnTriggerEnter", trigger.GetComponent<Collider>());
+                if (Needed("santa") is GameObject rider && Needed(rest) is GameObject trigger) rider.SendMessage("OnTriggerEnter2D", trigger.GetComponent<Collider2D>());
                 break;
             case "key":
                 Input.key = Enum.Parse<KeyCode>(rest);

@@ -150,15 +150,15 @@ static class Scenes
         Make("bottle", 0, 0.5f, parent: santa);
         Make("ston", -8, 1.8f);
         Make("line", 0, 0).AddComponent<DrawingManager>().colliderType = ColliderTypeChoices.Edge_Collider;
-        Make("banana", -4, 0, types: typeof(Collider));
-        Make("banana (1)", 0, -1, types: typeof(Collider));
-        Make("banana (2)", 4, 0, types: typeof(Collider));
-        Make("coin", -2, -1, types: typeof(Collider));
-        Make("coin (1)", 2, -1, types: typeof(Collider));
-        Make("mountcoll", 0, -4.5f, types: typeof(Collider));
-        Make("mountcall1", 6, -4.5f, types: typeof(Collider));
-        for (int i = 0; i < 4; i++) Make(i == 0 ? "windcoll" : "windcoll" + i, -6 + i * 4, -3, types: typeof(Collider));
-        Make("flagcollide", 8, -1, types: typeof(Collider));
+        Make("banana", -4, 0, types: typeof(Collider2D));
+        Make("banana (1)", 0, -1, types: typeof(Collider2D));
+        Make("banana (2)", 4, 0, types: typeof(Collider2D));
+        Make("coin", -2, -1, types: typeof(Collider2D));
+        Make("coin (1)", 2, -1, types: typeof(Collider2D));
+        Make("mountcoll", 0, -4.5f, types: typeof(Collider2D));
+        Make("mountcall1", 6, -4.5f, types: typeof(Collider2D));
+        for (int i = 0; i < 4; i++) Make(i == 0 ? "windcoll" : "windcoll" + i, -6 + i * 4, -3, types: typeof(Collider2D));
+        Make("flagcollide", 8, -1, types: typeof(Collider2D));
         for (int i = 1; i <= 3; i++) Make("magic" + i, -8 + i * 4, 0, types: typeof(ParticleSystem));
         Make("fire", 0, -3, types: typeof(ParticleSystem));
         Make("magic", 8, -1, active: false);
@@ -187,12 +187,12 @@ static class Scenes
                 string k = i == 0 ? "" : i.ToString();
                 Make("sky" + k, -6 + i * 4, -2, types: typeof(SpriteRenderer));
                 Make("target" + k, -4 + i * 4, -1);
-                Make("cloudecoll" + k, -6 + i * 4, -1.4f, types: typeof(Collider));
+                Make("cloudecoll" + k, -6 + i * 4, -1.4f, types: typeof(Collider2D));
             }
             if (n != 19)
             {
-                Make("parasute", -3, 3, types: typeof(Collider));
-                Make("parasute2", 1, 3, types: typeof(Collider));
+                Make("parasute", -3, 3, types: typeof(Collider2D));
+                Make("parasute2", 1, 3, types: typeof(Collider2D));
             }
         }
 

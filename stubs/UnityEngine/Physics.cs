@@ -92,6 +92,8 @@ namespace UnityEngine
         }
     }
 
+    public class Collider2D : Component { }
+
     public class EdgeCollider2D : Component
     {
         public Vector2[] points = new Vector2[0];
