@@ -182,6 +182,8 @@ public class cloudesantaeffect19 : MonoBehaviour {
             {
                 // Here the body is made kinematic before it is moved back to startpos.
                 santa.GetComponent<Rigidbody2D>().isKinematic = true;
+                santa.GetComponent<Rigidbody2D>().velocity = new Vector2(0, 0);
+                santa.GetComponent<Rigidbody2D>().angularVelocity = 0;
                 santa.transform.position = startpos;
                 santa.transform.rotation = new Quaternion(0, 0, 0, 1);
                 ston.SetActive(true);

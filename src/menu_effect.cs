@@ -260,11 +260,13 @@ public partial class menu_effect : MonoBehaviour {
 				pose_btn.SetActive (false);
 				clere_btn.SetActive (true);
 				undo_btn.SetActive (true);
-				// Resets pose and makes the body kinematic so it stays at the start point until
-				// play is pressed again.
+				// Resets pose and speed and makes the body kinematic so it stays at the start
+				// point until play is pressed again.
 				santa.transform.position = santapos;
 				santa.transform.rotation = new Quaternion (0, 0, 0, 1);
 				santa.GetComponent<Rigidbody2D> ().isKinematic = true;
+				santa.GetComponent<Rigidbody2D> ().velocity = new Vector2 (0, 0);
+				santa.GetComponent<Rigidbody2D> ().angularVelocity = 0;
 				gift.SetActive (true);
 				gift1.SetActive (true);
 				gift2.SetActive (true);

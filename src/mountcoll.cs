@@ -61,9 +61,11 @@ public class mountcoll : MonoBehaviour
                 undo_btn.SetActive(true);
                 santa.transform.position = santapos;
                 santa.transform.rotation = new Quaternion(0, 0, 0, 1);
-                // Making the body kinematic stops physics so the character stays at its start
-                // point until the next run.
+                // Making the body kinematic and clearing its speed keeps the character at its
+                // start point until the next run.
                 santa.GetComponent<Rigidbody2D>().isKinematic = true;
+                santa.GetComponent<Rigidbody2D>().velocity = new Vector2(0, 0);
+                santa.GetComponent<Rigidbody2D>().angularVelocity = 0;
                 ston.SetActive(true);
 
                 gift.SetActive(true);

@@ -99,6 +99,8 @@ public class santa_effect : MonoBehaviour
                 santa.transform.position = startpos;
                 santa.transform.rotation = new Quaternion(0, 0, 0, 1);
                 santa.GetComponent<Rigidbody2D>().isKinematic = true;
+                santa.GetComponent<Rigidbody2D>().velocity = new Vector2(0, 0);
+                santa.GetComponent<Rigidbody2D>().angularVelocity = 0;
                 ston.SetActive(true);
 
                 gift.SetActive(true);

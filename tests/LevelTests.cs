@@ -67,7 +67,7 @@ public class LevelTests
     [Fact]
     public void CrashResetsTheLevelAndShowsTheWrongTree()
     {
-        var p = new Player().Run(Level1 + "draw -8,1 -6,0.5 -4,0; click play_btn; wait 20; touch mountcoll; show santa tree play_btn");
+        var p = new Player().Run(Level1 + "draw -8,1 -6,0.5 -4,0; click play_btn; wait 20; touch mountcoll; wait 10; show santa tree play_btn");
         Assert.Contains("pos (-8.00, 2.50, 0.00) scale (1.00, 1.00, 1.00) rot (0.00, 0.00, 0.00, 1.00) kinematic", p.Last("santa"));
         Assert.Contains("sprite rongtree aa=1", p.Last("tree"));
         Assert.StartsWith("play_btn: active", p.Last("play_btn"));
@@ -76,7 +76,7 @@ public class LevelTests
     [Fact]
     public void WindPlaysTheFireThenResetsAndACoinPushes()
     {
-        var p = new Player().Run(Level1 + "click play_btn; show santa; touch coin; show santa coin; touch windcoll; wait 1; show fire; wait 60; show fire santa coin");
+        var p = new Player().Run(Level1 + "click play_btn; show santa; touch coin; show santa coin; touch windcoll; wait 1; show fire; wait 70; show fire santa coin");
         string[] santa = p.Shown("santa");
         Assert.True(Player.Value(santa[1], "velocity", 0) - Player.Value(santa[0], "velocity", 0) > 1.5f);
         Assert.StartsWith("coin: inactive", p.Shown("coin")[0]);

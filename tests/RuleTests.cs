@@ -56,7 +56,7 @@ public class RuleTests
     [Fact]
     public void FlagWithoutAllGiftsResetsTheLevel()
     {
-        var p = new Player().Run("click level1; wait 2; click play_btn; wait 10; enter banana; enter flagcollide; show santa banana play_btn line levelcomplete; show prefs");
+        var p = new Player().Run("click level1; wait 2; click play_btn; wait 10; enter banana; enter flagcollide; wait 10; show santa banana play_btn line levelcomplete; show prefs");
         Assert.Contains("pos (-8.00, 2.50, 0.00) scale (1.00, 1.00, 1.00) rot (0.00, 0.00, 0.00, 1.00) kinematic", p.Last("santa"));
         Assert.StartsWith("banana: active", p.Last("banana"));
         Assert.StartsWith("play_btn: active", p.Last("play_btn"));

@@ -67,28 +67,23 @@ namespace UnityEngine
 
     public class Rigidbody2D : Component
     {
-        bool kinematic;
+        public bool isKinematic;
         public Vector2 velocity;
-
-        // A kinematic body stays put and drops what speed it had.
-        public bool isKinematic
-        {
-            get => kinematic;
-            set { kinematic = value; if (value) velocity = new Vector2(0, 0); }
-        }
+        public float angularVelocity;
 
         public void AddRelativeForce(Vector2 force, ForceMode2D mode)
         {
-            if (kinematic) return;
+            if (isKinematic) return;
             Vector3 f = transform.rotation * (Vector3)force;
             velocity = (Vector3)velocity + f * Time.deltaTime;
         }
 
+        // A kinematic body keeps the speed and spin it had, without gravity.
         internal void Step(float dt)
         {
-            if (kinematic) return;
-            velocity.y -= 9.81f * dt;
+            if (!isKinematic) velocity.y -= 9.81f * dt;
             transform.position = transform.position + (Vector3)velocity * dt;
+            transform.rotation = Quaternion.Euler(0, 0, angularVelocity * dt) * transform.rotation;
         }
     }
 
