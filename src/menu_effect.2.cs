@@ -702,7 +702,7 @@ public partial class menu_effect : MonoBehaviour
         getvertices.Clear();
           getvertices.Add(new Vector3(1.1f,-1f,-6));
           getvertices.Add(new Vector3(0.3f,-1f,-6));
-          getvertices.Add(new Vector3(0.4f,-1f,-6));
+          getvertices.Add(new Vector3(-0.4f,-1f,-6));
           getvertices.Add(new Vector3(-1.2f,-1f,-6));
           getvertices.Add(new Vector3(-1.9f,-1f,-6));
           getvertices.Add(new Vector3(-2.6f,-0.8f,-6));
@@ -965,7 +965,7 @@ public partial class menu_effect : MonoBehaviour
           getvertices.Add(new Vector3(-0.5f,-0.1f,-6));
           getvertices.Add(new Vector3(0f,-0.6f,-6));
           getvertices.Add(new Vector3(0.8f,-0.8f,-6));
-          getvertices.Add(new Vector3(4.5f,-0.9f,-6));
+          getvertices.Add(new Vector3(1.5f,-0.9f,-6));
           getvertices.Add(new Vector3(2.2f,-0.9f,-6));
           getvertices.Add(new Vector3(2.9f,-0.8f,-6));
         
@@ -2450,7 +2450,7 @@ public partial class menu_effect : MonoBehaviour
           getvertices.Add(new Vector3(-1.7f,2f,-6));
           getvertices.Add(new Vector3(-1.1f,1.6f,-6));
           getvertices.Add(new Vector3(-0.3f,1.4f,-6));
-          getvertices.Add(new Vector3(-0.4f,1.2f,-6));
+          getvertices.Add(new Vector3(0.4f,1.2f,-6));
           getvertices.Add(new Vector3(1.1f,1.1f,-6));
           getvertices.Add(new Vector3(1.9f,1.3f,-6));
           
@@ -2807,7 +2807,7 @@ public partial class menu_effect : MonoBehaviour
           getvertices.Add(new Vector3(-8.2f,1.3f,-6));
           getvertices.Add(new Vector3(-7.5f,1f,-6));
           getvertices.Add(new Vector3(-6.8f,0.8f,-6));
-          getvertices.Add(new Vector3(-6.9f,0.8f,-6));
+          getvertices.Add(new Vector3(-6.1f,0.8f,-6));
           getvertices.Add(new Vector3(-5.3f,0.8f,-6));
           
         drawline(getvertices);
@@ -2890,7 +2890,7 @@ public partial class menu_effect : MonoBehaviour
           getvertices.Add(new Vector3(-1.3f,1.1f,-6));
           getvertices.Add(new Vector3(-0.7f,0.6f,-6));
           getvertices.Add(new Vector3(-0f,0.3f,-6));
-          getvertices.Add(new Vector3(0.6f,1.4f,-6));
+          getvertices.Add(new Vector3(0.6f,0.1f,-6));
           getvertices.Add(new Vector3(1.3f,-0f,-6));
           
         drawline(getvertices);

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using Xunit;
 
@@ -159,6 +160,17 @@ public class LevelTests
         Assert.StartsWith("close button: active", p.Shown("close button")[0]);
         Assert.Equal(3, p.Output.Split("no object helpline").Length);
         Assert.StartsWith("close button: inactive", p.Shown("close button")[1]);
+
+        // The guide lines run on without folding back: each turn between two segments is under 90 degrees.
+        var levels = new Player(("level", 99)).Run("click level27; wait 2; click helpbutton; click yes_button; wait 61; show helpline; key Escape; wait 2; "
+            + "click level82; wait 2; click helpbutton; click yes_button; wait 61; show helpline");
+        Assert.Equal(6, levels.Shown("helpline").Length);
+        foreach (string guide in levels.Shown("helpline"))
+        {
+            float[][] q = guide.Split("points (")[1].TrimEnd(')').Split(") (").Select(t => t.Split(", ").Select(v => float.Parse(v, CultureInfo.InvariantCulture)).ToArray()).ToArray();
+            for (int i = 2; i < q.Length; i++)
+                Assert.True((q[i - 1][0] - q[i - 2][0]) * (q[i][0] - q[i - 1][0]) + (q[i - 1][1] - q[i - 2][1]) * (q[i][1] - q[i - 1][1]) > 0, guide);
+        }
     }
 
     [Fact]
