@@ -204,10 +204,12 @@ public partial class menu_effect : MonoBehaviour {
                 close.SetActive (false);
 				PlayerPrefs.SetInt ("helpbg", 0);
 
-				// Removes every help line made by drawline, found through the helps tag.
+				// Removes every help line made by drawline, found through the helps tag, and its
+				// material, which destroying the object does not free.
 				GameObject[] allobj=GameObject.FindGameObjectsWithTag("helps");
 
 				for (int i = 0; i < allobj.Length; i++) {
+					Destroy (allobj [i].GetComponent<LineRenderer> ().material);
 					Destroy (allobj [i]);
 				}
 			}
@@ -349,7 +351,7 @@ public partial class menu_effect : MonoBehaviour {
 		bullet1.tag = "helps";
 		LineRenderer beam = bullet1.GetComponent<LineRenderer> ();
 		// Each call makes a new object and a new material; both are freed only when the close
-		// button destroys the tagged objects.
+		// button destroys them.
 		beam.material = new Material (Shader.Find ("Particles/Additive"));
 		beam.SetWidth (0.3f, 0.3f);
 		beam.SetVertexCount (getvertices1.Count);

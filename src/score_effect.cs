@@ -282,6 +282,7 @@ public class score_effect : MonoBehaviour {
 		screenTexture.ReadPixels(new Rect(0, 0, Screen.width, Screen.height), 0, 0);
 		screenTexture.Apply();
 		byte[] dataToSave = screenTexture.EncodeToPNG();
+		Destroy(screenTexture);
 		string destination = Path.Combine(Application.persistentDataPath, System.DateTime.Now.ToString("yyyy-MM-dd-HHmmss") + ".png");
 		File.WriteAllBytes(destination, dataToSave);
 		
