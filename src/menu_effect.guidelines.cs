@@ -22,7 +22,7 @@ public partial class menu_effect : MonoBehaviour
         // 100 needs. A name shorter than 11 characters makes the length negative and Substring
         // throws. A name of exactly 11 characters, or a non-digit middle, makes int.Parse throw,
         // and no line is drawn.
-        int stage = int.Parse(SceneManager.GetActiveScene().name.Substring(5, scene.name.Length - 11));
+        int stage = int.Parse(scene.name.Substring(5, scene.name.Length - 11));
         // These are separate if statements, not else-if, but stage equals at most one value, so
         // only one block runs. Any number outside 1 to 100 matches none, and the list stays empty
         // from the Clear above. Every point in every block uses z = -6, so all sets lie on one
