@@ -70,32 +70,32 @@ public class cloudesantaeffcet : MonoBehaviour
         {
             // Rotation is reset every frame so physics spin from the fall does not carry into the
             // ride.
-            santa.transform.rotation = new Quaternion(0,0,0,1);
+            santa.transform.rotation = Quaternion.identity;
             santa.transform.position = new Vector3(parasute.transform.position.x, parasute.transform.position.y-0.2f, 0);
             parasute.transform.position = Vector3.MoveTowards(parasute.transform.position, target.position, speed);
         }
         if (isparasute2)
         {
-            santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+            santa.transform.rotation = Quaternion.identity;
             santa.transform.position = new Vector3(parasute2.transform.position.x, parasute2.transform.position.y - 0.2f, 0);
             parasute2.transform.position = Vector3.MoveTowards(parasute2.transform.position, target1.position, speed);
         }
         if (isplay)
         {
-            santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+            santa.transform.rotation = Quaternion.identity;
             santa.transform.position = new Vector3(sky.transform.position.x, sky.transform.position.y + 0.6f, -0.2f);
             sky.transform.position = Vector3.MoveTowards(sky.transform.position, target.position, speed);
 
         }
         if (isplay1)
         {
-            santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+            santa.transform.rotation = Quaternion.identity;
             santa.transform.position = new Vector3(sky1.transform.position.x, sky1.transform.position.y + 0.6f, -0.2f);
             sky1.transform.position = Vector3.MoveTowards(sky1.transform.position, target1.position, speed);
         }
         if (isplay2)
         {
-            santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+            santa.transform.rotation = Quaternion.identity;
             santa.transform.position = new Vector3(sky2.transform.position.x, sky2.transform.position.y + 0.6f, -0.2f);
             sky2.transform.position = Vector3.MoveTowards(sky2.transform.position, target2.position, speed);
             // The reset above runs first, so the character faces the other way on this cloud every
@@ -217,9 +217,9 @@ public class cloudesantaeffcet : MonoBehaviour
                 // On reset the character goes back to its Start position and is held kinematic
                 // until play starts again.
                 santa.transform.position = startpos;
-                santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+                santa.transform.rotation = Quaternion.identity;
                 santa.GetComponent<Rigidbody2D>().isKinematic = true;
-                santa.GetComponent<Rigidbody2D>().velocity = new Vector2(0, 0);
+                santa.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
                 santa.GetComponent<Rigidbody2D>().angularVelocity = 0;
                 ston.SetActive(true);
                 gift.SetActive(true);

@@ -60,20 +60,20 @@ public class cloudesantaeffect19 : MonoBehaviour {
     {
         if (isplay)
         {
-            santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+            santa.transform.rotation = Quaternion.identity;
             santa.transform.position = new Vector3(sky.transform.position.x, sky.transform.position.y + 0.6f, -0.2f);
             sky.transform.position = Vector3.MoveTowards(sky.transform.position, target.position, speed);
 
         }
         if (isplay1)
         {
-            santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+            santa.transform.rotation = Quaternion.identity;
             santa.transform.position = new Vector3(sky1.transform.position.x, sky1.transform.position.y + 0.6f, -0.2f);
             sky1.transform.position = Vector3.MoveTowards(sky1.transform.position, target1.position, speed);
         }
         if (isplay2)
         {
-            santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+            santa.transform.rotation = Quaternion.identity;
             santa.transform.position = new Vector3(sky2.transform.position.x, sky2.transform.position.y + 0.6f, -0.2f);
             sky2.transform.position = Vector3.MoveTowards(sky2.transform.position, target2.position, speed);
             // Same as in cloudesantaeffcet: the rotation is reset first, then turned 180 degrees,
@@ -82,7 +82,7 @@ public class cloudesantaeffect19 : MonoBehaviour {
         }
         if (isplay3)
         {
-            santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+            santa.transform.rotation = Quaternion.identity;
             santa.transform.position = new Vector3(sky3.transform.position.x, sky3.transform.position.y + 0.6f, -0.2f);
             sky3.transform.position = Vector3.MoveTowards(sky3.transform.position, target3.position, speed);
             // Cloud 3 also rides flipped.
@@ -182,10 +182,10 @@ public class cloudesantaeffect19 : MonoBehaviour {
             {
                 // Here the body is made kinematic before it is moved back to startpos.
                 santa.GetComponent<Rigidbody2D>().isKinematic = true;
-                santa.GetComponent<Rigidbody2D>().velocity = new Vector2(0, 0);
+                santa.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
                 santa.GetComponent<Rigidbody2D>().angularVelocity = 0;
                 santa.transform.position = startpos;
-                santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+                santa.transform.rotation = Quaternion.identity;
                 ston.SetActive(true);
                 gift.SetActive(true);
                 gift1.SetActive(true);

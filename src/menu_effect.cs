@@ -178,10 +178,10 @@ public partial class menu_effect : MonoBehaviour {
 
 				hint.transform.SetParent (GameObject.Find ("Canvas").transform);
 
-				hint.transform.localScale = new Vector3 (1, 1, 1);
+				hint.transform.localScale = Vector3.one;
 				// Zero offsets stretch the hint to fill its parent Canvas.
-				hint.GetComponent<RectTransform> ().offsetMax = new Vector2 (0, 0);
-				hint.GetComponent<RectTransform> ().offsetMin = new Vector2 (0, 0);
+				hint.GetComponent<RectTransform> ().offsetMax = Vector2.zero;
+				hint.GetComponent<RectTransform> ().offsetMin = Vector2.zero;
 				hint.name = "hintmsg";
 
 				// Wires the yes and no buttons by child name; a prefab without those names gets no
@@ -265,9 +265,9 @@ public partial class menu_effect : MonoBehaviour {
 				// Resets pose and speed and makes the body kinematic so it stays at the start
 				// point until play is pressed again.
 				santa.transform.position = santapos;
-				santa.transform.rotation = new Quaternion (0, 0, 0, 1);
+				santa.transform.rotation = Quaternion.identity;
 				santa.GetComponent<Rigidbody2D> ().isKinematic = true;
-				santa.GetComponent<Rigidbody2D> ().velocity = new Vector2 (0, 0);
+				santa.GetComponent<Rigidbody2D> ().velocity = Vector2.zero;
 				santa.GetComponent<Rigidbody2D> ().angularVelocity = 0;
 				gift.SetActive (true);
 				gift1.SetActive (true);

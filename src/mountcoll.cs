@@ -60,11 +60,11 @@ public class mountcoll : MonoBehaviour
                 clere_btn.SetActive(true);
                 undo_btn.SetActive(true);
                 santa.transform.position = santapos;
-                santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+                santa.transform.rotation = Quaternion.identity;
                 // Making the body kinematic and clearing its speed keeps the character at its
                 // start point until the next run.
                 santa.GetComponent<Rigidbody2D>().isKinematic = true;
-                santa.GetComponent<Rigidbody2D>().velocity = new Vector2(0, 0);
+                santa.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
                 santa.GetComponent<Rigidbody2D>().angularVelocity = 0;
                 ston.SetActive(true);
 

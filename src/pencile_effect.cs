@@ -27,7 +27,7 @@ public class pencile_effect : MonoBehaviour
             playtext.SetActive(true);
            // Hovering enlarges the button from 0.8 to 1.0 and shows its label; leaving shrinks it
            // back and hides the label.
-           playbtn.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
+           playbtn.transform.localScale = Vector3.one;
         }
         else
         {
@@ -38,7 +38,7 @@ public class pencile_effect : MonoBehaviour
         {
             
             undotext.SetActive(true);
-            undobtn.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
+            undobtn.transform.localScale = Vector3.one;
         }
         else
         {
@@ -49,7 +49,7 @@ public class pencile_effect : MonoBehaviour
         {
             
             cleretext.SetActive(true);
-            clerebtn.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
+            clerebtn.transform.localScale = Vector3.one;
         }
         else
         {
@@ -80,7 +80,7 @@ public class pencile_effect : MonoBehaviour
         else
         {
             pausetext.SetActive(false);
-            pausebtn.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
+            pausebtn.transform.localScale = Vector3.one;
           
         }
     }

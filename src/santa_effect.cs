@@ -97,9 +97,9 @@ public class santa_effect : MonoBehaviour
                 // Reaching the goal without all gifts resets the run the same way a crash does in
                 // mountcoll.
                 santa.transform.position = startpos;
-                santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+                santa.transform.rotation = Quaternion.identity;
                 santa.GetComponent<Rigidbody2D>().isKinematic = true;
-                santa.GetComponent<Rigidbody2D>().velocity = new Vector2(0, 0);
+                santa.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
                 santa.GetComponent<Rigidbody2D>().angularVelocity = 0;
                 ston.SetActive(true);
 

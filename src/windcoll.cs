@@ -121,11 +121,11 @@ public class windcoll : MonoBehaviour
 
         santa.transform.position = santapos;
         // Identity rotation, so santa sits upright again.
-        santa.transform.rotation = new Quaternion(0, 0, 0, 1);
+        santa.transform.rotation = Quaternion.identity;
         // Kinematic, so gravity and forces no longer act on santa after the reset; a kinematic
         // body keeps its speed, so that is cleared too.
         santa.GetComponent<Rigidbody2D>().isKinematic = true;
-        santa.GetComponent<Rigidbody2D>().velocity = new Vector2(0, 0);
+        santa.GetComponent<Rigidbody2D>().velocity = Vector2.zero;
         santa.GetComponent<Rigidbody2D>().angularVelocity = 0;
         ston.SetActive(true);
       gift.SetActive(true);
