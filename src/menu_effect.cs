@@ -79,8 +79,6 @@ public partial class menu_effect : MonoBehaviour {
     /// -5 so it draws in front, then starts hidden.
     /// </summary>
     void Start () {
-        string zoneId = ADCAdManager.GetZoneIdByKey(zoneIdKey);
-
         linehelpscreen = GameObject.Find("helpbg");
         playscreen = GameObject.Find("background");
         linehelpscreen.transform.localScale = playscreen.transform.localScale;
@@ -98,7 +96,7 @@ public partial class menu_effect : MonoBehaviour {
 		// Start position saved once here; stop_btn puts the character back to it.
 		santapos = santa.transform.position;
 		resume.onClick.AddListener (resumeaction);
-		restart.onClick.AddListener (restaraction);
+		restart.onClick.AddListener (restartaction);
 		menu.onClick.AddListener (menuaction);
 		closehelpscreen.onClick.AddListener (closetreehelpscreeneffect);
 		// Preference 0 or missing means sound on, any other value means muted; the tagged sources
@@ -173,8 +171,8 @@ public partial class menu_effect : MonoBehaviour {
                 buttonsound.Play();
                 // Loads the hintmsg prefab from Resources; the name set below is what yesaction
                 // and noaction look up to destroy it.
-                UnityEngine.Object prefab1 = Resources.Load ("hintmsg");
-				GameObject hint = Instantiate(prefab1,new Vector3(0.5f,0.5f,0),Quaternion.identity) as GameObject;
+                UnityEngine.Object prefab = Resources.Load ("hintmsg");
+				GameObject hint = Instantiate(prefab,new Vector3(0.5f,0.5f,0),Quaternion.identity) as GameObject;
 
 				hint.transform.SetParent (GameObject.Find ("Canvas").transform);
 
@@ -186,15 +184,13 @@ public partial class menu_effect : MonoBehaviour {
 
 				// Wires the yes and no buttons by child name; a prefab without those names gets no
 				// handlers.
-				Transform[] t= hint.GetComponentsInChildren<Transform> ();
-				for (int i = 0; i < t.Length; i++) {
-					if (t [i].gameObject.name == "yes_button") {
-						Button selctbtn = t [i].gameObject.GetComponent<Button> ();
-						selctbtn.onClick.AddListener (yesaction);
+				Transform[] children= hint.GetComponentsInChildren<Transform> ();
+				for (int i = 0; i < children.Length; i++) {
+					if (children [i].gameObject.name == "yes_button") {
+						children [i].gameObject.GetComponent<Button> ().onClick.AddListener (yesaction);
 					} else
-					if (t [i].gameObject.name == "no_button") {
-						Button selctbtn1 = t [i].gameObject.GetComponent<Button> ();
-						selctbtn1.onClick.AddListener (noaction);
+					if (children [i].gameObject.name == "no_button") {
+						children [i].gameObject.GetComponent<Button> ().onClick.AddListener (noaction);
 					}
 				}
 			}
@@ -206,11 +202,11 @@ public partial class menu_effect : MonoBehaviour {
 
 				// Removes every help line made by drawline, found through the helps tag, and its
 				// material, which destroying the object does not free.
-				GameObject[] allobj=GameObject.FindGameObjectsWithTag("helps");
+				GameObject[] helplines=GameObject.FindGameObjectsWithTag("helps");
 
-				for (int i = 0; i < allobj.Length; i++) {
-					Destroy (allobj [i].GetComponent<LineRenderer> ().material);
-					Destroy (allobj [i]);
+				for (int i = 0; i < helplines.Length; i++) {
+					Destroy (helplines [i].GetComponent<LineRenderer> ().material);
+					Destroy (helplines [i]);
 				}
 			}
 
@@ -319,7 +315,7 @@ public partial class menu_effect : MonoBehaviour {
 
 
 	}
-	void restaraction()
+	void restartaction()
 	{
 		// Time scale is static and survives LoadScene, so it must be set back to 1 first or the
 		// new scene starts frozen.
@@ -342,21 +338,21 @@ public partial class menu_effect : MonoBehaviour {
 	/// <summary>
 	/// Needs at least one point, since index 0 is read at once; an empty list throws.
 	/// </summary>
-	void drawline(List< Vector3> getvertices1){
+	void drawline(List< Vector3> vertices){
 
-		GameObject bullet1 = new GameObject ();
-		bullet1.transform.position = getvertices1[0];
-		bullet1.AddComponent<LineRenderer> ();
-		bullet1.name = "helpline";
-		bullet1.tag = "helps";
-		LineRenderer beam = bullet1.GetComponent<LineRenderer> ();
+		GameObject helpline = new GameObject ();
+		helpline.transform.position = vertices[0];
+		helpline.AddComponent<LineRenderer> ();
+		helpline.name = "helpline";
+		helpline.tag = "helps";
+		LineRenderer helprenderer = helpline.GetComponent<LineRenderer> ();
 		// Each call makes a new object and a new material; both are freed only when the close
 		// button destroys them.
-		beam.material = new Material (Shader.Find ("Particles/Additive"));
-		beam.SetWidth (0.3f, 0.3f);
-		beam.SetVertexCount (getvertices1.Count);
-		for (int h = 0; h < getvertices1.Count; h++) {
-			beam.SetPosition (h, getvertices1[h]);
+		helprenderer.material = new Material (Shader.Find ("Particles/Additive"));
+		helprenderer.SetWidth (0.3f, 0.3f);
+		helprenderer.SetVertexCount (vertices.Count);
+		for (int h = 0; h < vertices.Count; h++) {
+			helprenderer.SetPosition (h, vertices[h]);
 
 		}
 	}
