@@ -39,7 +39,7 @@ public class complete_effect : MonoBehaviour
         levelcount = int.Parse(scene.name.Substring(5, 2));
         source = GetComponent<AudioSource>();
         StartCoroutine(Scale());
-        restart.onClick.AddListener(restaraction);
+        restart.onClick.AddListener(restartaction);
         next.onClick.AddListener(nextaction);
     }
     void Update()
@@ -85,7 +85,7 @@ public class complete_effect : MonoBehaviour
 
         }
     }
-    void restaraction()
+    void restartaction()
     {
         source.PlayOneShot(buttonsound);
         pikanchuimg.gameObject.SetActive(false);
@@ -104,33 +104,26 @@ public class complete_effect : MonoBehaviour
     IEnumerator Scale()
     {
         stop = false;
-        float timer = 0.0f;
         if (stop == false)
         {
       
             while (maxSize > text1.transform.localScale.x)
             {
 
-                timer += Time.deltaTime;
                 text1.transform.localScale += new Vector3(0.5f, 0.2f, 0.5f) * Time.deltaTime * growFactor;
                 yield return null;
             }
-            timer = 0.0f;
             // text2 keeps growing for as long as text1 is still shrinking, so its size depends on
             // how long text1 takes to reach 0.
             while (0.0f < text1.transform.localScale.x)
             {
-                timer += Time.deltaTime;
                 text1.transform.localScale -= new Vector3(0.5f, 0.2f, 0.5f) * Time.deltaTime * growFactor;
                 yield return null;
                 stop = true;
-                 timer += Time.deltaTime;
                  text2.transform.localScale += new Vector3(0.5f, 0.2f, 0.5f) * Time.deltaTime * growFactor;
             }
-            timer = 0.0f;
             while (0.0f < text2.transform.localScale.x)
             {
-                timer += Time.deltaTime;
                 text2.transform.localScale -= new Vector3(0.5f, 0.2f, 0.5f) * Time.deltaTime * growFactor;
                 stop = true;
                 yield return null;
@@ -139,14 +132,11 @@ public class complete_effect : MonoBehaviour
             while (maxsize1 > pikanchuimg.transform.localScale.x)
             {
 
-                timer += Time.deltaTime;
                 pikanchuimg.transform.localScale += new Vector3(1f, 1, 0.5f) * Time.deltaTime;
                 stop = true;
                 yield return null;
             }
-            timer = 0.0f;
 
-            timer = 0.0f;
 
         }
  
