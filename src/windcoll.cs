@@ -64,20 +64,20 @@ public class windcoll : MonoBehaviour
         // hazard contact starts its own reset coroutine.
         if (col.gameObject.name == "windcoll")
         {
-            StartCoroutine(abc());
+            StartCoroutine(windreset());
         }
         if (col.gameObject.name == "windcoll1")
         {
-            StartCoroutine(abc());
+            StartCoroutine(windreset());
         }
 
         if (col.gameObject.name == "windcoll2")
         {
-            StartCoroutine(abc());
+            StartCoroutine(windreset());
         }
         if (col.gameObject.name == "windcoll3")
         {
-            StartCoroutine(abc());
+            StartCoroutine(windreset());
         }
 
         if (col.gameObject.name == "coin")
@@ -98,7 +98,7 @@ public class windcoll : MonoBehaviour
 
     }
 
-    IEnumerator abc()
+    IEnumerator windreset()
     {
         
         fire.Play();
