@@ -16,8 +16,7 @@ public class pencile_effect : MonoBehaviour
     {
         // The screen position is mapped to world space so it can be compared with button positions
         // in world units.
-        Vector3 vec = new Vector3(Input.mousePosition.x, Input.mousePosition.y);
-        vec = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+        Vector3 vec = Camera.main.ScreenToWorldPoint(Input.mousePosition);
         transform.position = new Vector2(vec.x, vec.y);
 
         // Each button counts as hovered inside a 1 by 1 world-unit square centred on it, bounds
