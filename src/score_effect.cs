@@ -159,9 +159,9 @@ public class score_effect : MonoBehaviour {
 		level [98].onClick.AddListener (level99action);
 		level [99].onClick.AddListener (level100action);
 
-		for (int i1 = 1; i1 < 101; i1++) {
-			if ((i1 - 1) <= PlayerPrefs.GetInt ("level")) {
-				ima [i1 - 1].sprite = green;
+		for (int i = 1; i < 101; i++) {
+			if ((i - 1) <= PlayerPrefs.GetInt ("level")) {
+				ima [i - 1].sprite = green;
 			}
 		}
 
@@ -233,8 +233,8 @@ public class score_effect : MonoBehaviour {
 			}
 		}
 		totalescore = 0;
-		for (int i2 = 1; i2 < 101; i2++) {
-			totalescore = totalescore + PlayerPrefs.GetInt ("level" + i2);
+		for (int i = 1; i < 101; i++) {
+			totalescore = totalescore + PlayerPrefs.GetInt ("level" + i);
 		}
 		score.text = "LEVEL SCORE " + PlayerPrefs.GetInt ("level" + levelcount);
 		totalscore.text = "TOTAL SCORE " + totalescore;
@@ -372,14 +372,14 @@ public class score_effect : MonoBehaviour {
 	
 		IEnumerator apicall(){
 			string userid = PlayerPrefs.GetString ("userid");		
-			string levelsss = PlayerPrefs.GetInt ("currentlevel").ToString ();			
-			string scoretemp = PlayerPrefs.GetInt ("level" + levelsss).ToString ();		
+			string currentlevel = PlayerPrefs.GetInt ("currentlevel").ToString ();			
+			string currentscore = PlayerPrefs.GetInt ("level" + currentlevel).ToString ();		
 			Debug.Log (userid + levelcount + score.text);
 			if (Application.platform == RuntimePlatform.Android) {
-				url = "http://scores.example/pokemon_app/add-score.php?user_id=" + userid + "&user_level=" + levelsss + "&score=" + scoretemp;
+				url = "http://scores.example/pokemon_app/add-score.php?user_id=" + userid + "&user_level=" + currentlevel + "&score=" + currentscore;
 			}
 			if (Application.platform == RuntimePlatform.IPhonePlayer) {
-				url = "http://scores.example/pokemon_app/add-score.php?user_id=" + userid + "&user_level=" + levelsss + "&score=" + scoretemp + "&device_type=iphone";
+				url = "http://scores.example/pokemon_app/add-score.php?user_id=" + userid + "&user_level=" + currentlevel + "&score=" + currentscore + "&device_type=iphone";
 			}
 			WWW www = new WWW (url);
 			yield return www;
