@@ -32,34 +32,22 @@ namespace UnityEngine
 
     public enum TextureFormat { RGB24 }
 
+    // There is no renderer: the screen reads as black.
     public class Texture2D : Object
     {
         readonly int width, height;
-        readonly byte[] pixels;
 
         public Texture2D(int width, int height, TextureFormat format, bool mipChain)
         {
             this.width = width;
             this.height = height;
-            pixels = new byte[width * height * 3];
         }
 
-        // There is no renderer: the screen reads as black.
-        public void ReadPixels(Rect source, int destX, int destY) => Array.Clear(pixels);
+        public void ReadPixels(Rect source, int destX, int destY) { }
 
         public void Apply() { }
 
-        public byte[] EncodeToPNG()
-        {
-            PngBuilder png = PngBuilder.Create(width, height, false);
-            for (int y = 0; y < height; y++)
-                for (int x = 0; x < width; x++)
-                {
-                    int i = (y * width + x) * 3;
-                    png.SetPixel(pixels[i], pixels[i + 1], pixels[i + 2], x, y);
-                }
-            return png.Save();
-        }
+        public byte[] EncodeToPNG() => PngBuilder.Create(width, height, false).Save();
     }
 
     public class AndroidJavaObject

@@ -48,9 +48,8 @@ namespace UnityEngine
     {
         readonly List<Vector3> points = new List<Vector3>();
         public Material material;
-        public float startWidth, endWidth;
         public int positionCount => points.Count;
-        public void SetWidth(float start, float end) { startWidth = start; endWidth = end; }
+        public void SetWidth(float start, float end) { }
         public void SetVertexCount(int count)
         {
             while (points.Count < count) points.Add(new Vector3());

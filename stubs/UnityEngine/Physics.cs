@@ -38,23 +38,19 @@ namespace UnityEngine
 
     public class Collider : Component { }
 
-    public class BoxCollider : Collider
-    {
-        public Vector3 size = Vector3.one;
-        public bool enabled = true;
-    }
+    public class BoxCollider : Collider { }
 
     public static class Physics
     {
-        // The nearest active box whose extent holds the ray's x and y.
+        // The nearest active unit box, scaled by its object, whose extent holds the ray's x and y.
         public static bool Raycast(Ray ray, out RaycastHit hit)
         {
             hit = new RaycastHit
             {
                 collider = PlayerLoop.Active().Select(o => o.GetComponent<BoxCollider>())
-                    .Where(b => b != null && b.enabled && b.transform.position.z >= ray.origin.z)
-                    .Where(b => Holds(b.transform.position.x, b.size.x * b.transform.localScale.x, ray.origin.x)
-                             && Holds(b.transform.position.y, b.size.y * b.transform.localScale.y, ray.origin.y))
+                    .Where(b => b != null && b.transform.position.z >= ray.origin.z)
+                    .Where(b => Holds(b.transform.position.x, b.transform.localScale.x, ray.origin.x)
+                             && Holds(b.transform.position.y, b.transform.localScale.y, ray.origin.y))
                     .OrderBy(b => b.transform.position.z).FirstOrDefault()
             };
             return hit.collider != null;
